@@ -1,0 +1,314 @@
+using System;
+using System.Windows.Forms;
+using Image_Saver_Browser_Cache.My;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace Image_Saver_Browser_Cache
+{
+    public partial class MAIN
+    {
+        /// <summary>
+        /// Copies a cache file into SavePatha under a name built from NamingMASK and the source
+        /// file name, then shows the copy as the preview. Any failure in naming or copying ends in
+        /// the message box. The return value is never assigned, so it is always false.
+        /// </summary>
+        public bool SaveFilee(string InptImgStrng)
+        {
+            bool SaveFilee = default;
+            try
+            {
+                string ImgName = "";
+                ImgName = dynamic_naming.ReturnNameUnmasked(NamingMASK, MyProject.Computer.FileSystem.GetName(InptImgStrng));
+                // This CopyFile overload does not overwrite. If the mask produces a name that
+                // already exists in SavePatha, it throws and the outer catch reports it.
+                MyProject.Computer.FileSystem.CopyFile(InptImgStrng, MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName));
+                MyProject.Application.DoEvents();
+                // The Tag is set before the preview load, so Open Image and Open Folder still
+                // point at the saved copy even if the preview fails to load.
+                PictureBox1.Tag = MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName);
+                try
+                {
+                    // Image.FromFile keeps the saved copy open for as long as this image is shown.
+                    PictureBox1.BackgroundImage = System.Drawing.Image.FromFile(MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName));
+                    CurrentlyLoadedPreviewImage = MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName);
+                }
+                catch (Exception ex)
+                {
+                    // A null here makes FileExists false in PictureBox1_MouseUp, so the context
+                    // menu is not shown for a preview that failed to load.
+                    CurrentlyLoadedPreviewImage = null;
+                }
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox("There has been an error saving a file. sorry. please restart this app...");
+            }
+
+            return SaveFilee;
+        }
+
+        public int MinimumKBInSize;
+        private int TotalSavedCount;
+
+        private void MAIN_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Settings are saved before the updater is launched, so changes made in this session
+            // are kept.
+            MySettingsProperty.Settings.Save();
+            if (MySettingsProperty.Settings.auto_update)
+            {
+                MyProject.Forms.SETTINGS.GetUpdate11.launch_updater(true);
+            }
+            MyProject.Application.DoEvents();
+        }
+
+        private void MonitorPathToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void SavePathToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        public string AppendRoot;
+
+        public string SavePatha;
+
+        private void ToolStripButton1_Click(object sender, EventArgs e)
+        {
+            // The button text doubles as the running state, so both branches must keep it set to
+            // exactly "Start" or "Stop".
+            if (Operators.CompareString(ToolStripButton1.Text, "Start", false) == 0)
+            {
+                string app_data_path = AppendRoot;
+                // If the folder is missing, nothing happens and the button stays on Start.
+                if (MyProject.Computer.FileSystem.DirectoryExists(app_data_path))
+                {
+                    FileSystemWatcher1.Path = app_data_path;
+                    FileSystemWatcher1.IncludeSubdirectories = true;
+                    FileSystemWatcher1.EnableRaisingEvents = true;
+                    ToolStripButton1.Text = "Stop";
+                }
+            }
+            else
+            {
+                FileSystemWatcher1.EnableRaisingEvents = false;
+                ToolStripButton1.Text = "Start";
+            }
+        }
+
+        public System.Drawing.Size MinSize;
+        public bool IgnoreSmallerThan50K;
+
+        private void ToolStripButton2_Click(object sender, EventArgs e)
+        {
+            // TopMost is turned off so the modal settings dialog is not hidden behind this form.
+            this.TopMost = false;
+            MyProject.Application.DoEvents();
+            MyProject.Forms.SETTINGS.ShowDialog();
+        }
+
+        public string NamingMASK;
+
+        public void logchange(object source, System.IO.FileSystemEventArgs e)
+        {
+            if (MySettingsProperty.Settings.debug_mode)
+            {
+                Interaction.MsgBox(e.ChangeType);
+            }
+
+            // Only Changed events are handled. Created, Deleted and Renamed events are ignored.
+            if (e.ChangeType == System.IO.WatcherChangeTypes.Changed)
+            {
+                try
+                {
+                    System.Drawing.Image tempstore;
+                    bool bObjectMinResSTatus = true;
+                    tempstore = System.Drawing.Image.FromFile(e.FullPath, false);
+                    MyProject.Application.DoEvents();
+                    if (tempstore.Width < MinSize.Width)
+                    {
+                        bObjectMinResSTatus = false;
+                    }
+
+                    if (tempstore.Height < MinSize.Height)
+                    {
+                        bObjectMinResSTatus = false;
+                    }
+
+                    if (IgnoreSmallerThan50K)
+                    {
+                        if (MyProject.Computer.FileSystem.GetFileInfo(e.FullPath).Length / 1024d < 51d)
+                        {
+                            bObjectMinResSTatus = false;
+                        }
+                    }
+
+                    if (bObjectMinResSTatus == true)
+                    {
+                        // This preview is the same image that was checked, and it is not disposed
+                        // here. SaveFilee then replaces it with the saved copy.
+                        PictureBox1.BackgroundImage = tempstore;
+                        SaveFilee(e.FullPath);
+                        TotalSavedCount += 1;
+                        ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
+                    }
+
+                    if (bObjectMinResSTatus == false)
+                    {
+                        if (MySettingsProperty.Settings.debug_mode)
+                        {
+                            Interaction.MsgBox("File will not be saved");
+                        }
+                    }
+
+                    MyProject.Application.DoEvents();
+                }
+                catch (Exception ex)
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// SynchronizingObject is the form, so this runs on the UI thread, and the label and
+        /// picture box can be updated directly. Cache files that are not images, or that are still
+        /// being written, make FromFile throw, and the empty catch skips them.
+        /// </summary>
+        private void FileSystemWatcher1_Changed(object sender, System.IO.FileSystemEventArgs e)
+        {
+            if (MySettingsProperty.Settings.debug_mode)
+            {
+                Interaction.MsgBox(e.ChangeType);
+            }
+
+            try
+            {
+                System.Drawing.Image tempstore;
+                bool bObjectMinResSTatus = true;
+                // This decode checks the dimensions before anything is copied. It is disposed at
+                // the end so the lock on the cache file is released.
+                tempstore = System.Drawing.Image.FromFile(e.FullPath, false);
+                MyProject.Application.DoEvents();
+
+                // MIN WIDTH & HEIGHT CHECK 
+                if (tempstore.Width < MinSize.Width)
+                {
+                    bObjectMinResSTatus = false;
+                }
+
+                if (tempstore.Height < MinSize.Height)
+                {
+                    bObjectMinResSTatus = false;
+                }
+
+                if (IgnoreSmallerThan50K)
+                {
+                    // The size is in units of 1024 bytes, and anything under 51 of them is
+                    // rejected. For example, 51,000 bytes is about 49.8 and is skipped, while
+                    // 52,224 bytes is exactly 51 and is kept.
+                    if (MyProject.Computer.FileSystem.GetFileInfo(e.FullPath).Length / 1024d < 51d)
+                    {
+                        bObjectMinResSTatus = false;
+                    }
+                }
+
+                if (bObjectMinResSTatus == false)
+                {
+                    if (MySettingsProperty.Settings.debug_mode)
+                    {
+                        Interaction.MsgBox("File will not be saved");
+                    }
+                }
+
+                if (bObjectMinResSTatus == true)
+                {
+                    // The count rises even when SaveFilee fails, because its error is caught
+                    // inside it.
+                    SaveFilee(e.FullPath);
+                    TotalSavedCount += 1;
+                    ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
+                }
+
+                MyProject.Application.DoEvents();
+                // Disposed after SaveFilee so that the copy reads a file this decode has finished
+                // with.
+                tempstore.Dispose();
+                MyProject.Application.DoEvents();
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void ToolStripLabel1_Click(object sender, System.EventArgs e)
+        {
+            MyProject.Forms.SPLASH.ShowDialog();
+        }
+
+        private void PictureBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PictureBox1_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void OpenImageToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The Tag holds the last saved path. If it is null or the file is gone, nothing is
+            // opened.
+            if (MyProject.Computer.FileSystem.FileExists(Conversions.ToString(PictureBox1.Tag)))
+            {
+                using (System.Diagnostics.Process.Start(Conversions.ToString(PictureBox1.Tag)))
+                {
+                }
+            }
+        }
+
+        private void OpenFolderToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (MyProject.Computer.FileSystem.FileExists(Conversions.ToString(PictureBox1.Tag)))
+            {
+                using (System.Diagnostics.Process.Start(MyProject.Computer.FileSystem.GetParentPath(Conversions.ToString(PictureBox1.Tag))))
+                {
+                }
+            }
+        }
+
+        private void FirefoxToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The cache root is stored in settings so it is kept for the next run.
+            AppendRoot = Find_Cache_Functions.Firefox_Find_Cache();
+            MySettingsProperty.Settings.app_data_folder = AppendRoot;
+            MySettingsProperty.Settings.Save();
+            MyProject.Application.DoEvents();
+        }
+
+        private void ToolStripDropDownButton1_Click(object sender, EventArgs e)
+        {
+            MyProject.Forms.PATHS.ShowDialog();
+        }
+
+        private void ToolStripLabel2_Click(object sender, EventArgs e)
+        {
+            using (System.Diagnostics.Process.Start("http://www.docs-host.example/upd/110/documentation.html"))
+            {
+            }
+        }
+
+        private void PictureBox1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+            {
+                if (MyProject.Computer.FileSystem.FileExists(CurrentlyLoadedPreviewImage))
+                {
+                    ContextMenuStrip1.Show(PictureBox1, new System.Drawing.Point(e.X, e.Y));
+                }
+            }
+        }
+    }
+}
