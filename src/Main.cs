@@ -8,6 +8,34 @@ namespace Image_Saver_Browser_Cache
 {
     public partial class MAIN
     {
+        public MAIN()
+        {
+            InitializeComponent();
+            Load += MAIN_Load;
+            FormClosing += MAIN_FormClosing;
+        }
+
+        private void MAIN_Load(object sender, EventArgs e)
+        {
+            RestateFormVariables();
+        }
+
+        /// <summary>
+        /// Sets the fields from the settings, and enables Start when both folders exist.
+        /// </summary>
+        public void RestateFormVariables()
+        {
+            AppendRoot = MySettingsProperty.Settings.app_data_folder;
+            SavePatha = MySettingsProperty.Settings.app_save_path;
+            NamingMASK = MySettingsProperty.Settings.naming_mask;
+            MinSize = new System.Drawing.Size(MySettingsProperty.Settings.min_width, MySettingsProperty.Settings.min_height);
+            IgnoreSmallerThan50K = MySettingsProperty.Settings.ignore_smaller_than_50;
+            if (MyProject.Computer.FileSystem.DirectoryExists(AppendRoot) & MyProject.Computer.FileSystem.DirectoryExists(SavePatha))
+            {
+                ToolStripButton1.Enabled = true;
+            }
+        }
+
         /// <summary>
         /// Copies a cache file into SavePatha under a name built from NamingMASK and the source
         /// file name, then shows the copy as the preview. Any failure in naming or copying ends in
@@ -279,7 +307,7 @@ namespace Image_Saver_Browser_Cache
             }
         }
 
-        private void FirefoxToolStripMenuItem_Click(object sender, EventArgs e)
+        internal void FirefoxToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The cache root is stored in settings so it is kept for the next run.
             AppendRoot = Find_Cache_Functions.Firefox_Find_Cache();
