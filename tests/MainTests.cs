@@ -132,8 +132,11 @@ namespace Image_Saver_Browser_Cache.Tests
             Ui.Run(() =>
             {
                 MAIN main = OpenMain("", "");
-                MySettings.Default.auto_update = true;
-                MySettings.Default.naming_mask = "<time>-<name>";
+                // as on a first run: no saved settings, each value at its default.
+                foreach (string saved in Directory.GetFiles(Ui.DataHome, "user.config", SearchOption.AllDirectories))
+                    File.Delete(saved);
+                MySettings.Default.Reload();
+                MySettings.Default.app_save_path = "/saved";
                 var output = new StringWriter();
                 TextWriter console = Console.Out;
                 Console.SetOut(output);
@@ -146,9 +149,11 @@ namespace Image_Saver_Browser_Cache.Tests
                     Console.SetOut(console);
                 }
                 Assert.Contains("no update was looked for", output.ToString());
+                MySettings.Default.app_save_path = "changed, not saved";
                 MySettings.Default.naming_mask = "changed, not saved";
                 MySettings.Default.Reload();
-                Assert.Equal("<time>-<name>", MySettings.Default.naming_mask);
+                Assert.Equal("/saved", MySettings.Default.app_save_path);
+                Assert.Equal("<tick>-<name>.jpg", MySettings.Default.naming_mask);
             });
         }
     }

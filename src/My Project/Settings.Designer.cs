@@ -11,6 +11,19 @@ namespace Image_Saver_Browser_Cache.My
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Mono writes a value that is still at its default as an empty one, which reads back as
+        /// empty on the next run; so each value is set to itself before it is written.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsPropertyValue value in PropertyValues)
+            {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.Save();
+        }
+
         [UserScopedSetting()]
         [DefaultSettingValue("")]
         public string app_data_folder
