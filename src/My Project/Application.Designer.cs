@@ -5,13 +5,6 @@ namespace Image_Saver_Browser_Cache.My
 {
     internal partial class MyApplication : WindowsFormsApplicationBase
     {
-        public MyApplication() : base(AuthenticationMode.Windows)
-        {
-            IsSingleInstance = false;
-            EnableVisualStyles = true;
-            ShutdownStyle = ShutdownMode.AfterMainFormCloses;
-        }
-
         [STAThread]
         internal static void Main(string[] Args)
         {
