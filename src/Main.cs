@@ -57,9 +57,12 @@ namespace Image_Saver_Browser_Cache
                 PictureBox1.Tag = MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName);
                 try
                 {
-                    // Image.FromFile keeps the saved copy open for as long as this image is shown.
+                    // Image.FromFile keeps the saved copy open for as long as this image is shown;
+                    // the image it replaces is disposed, which releases its file.
+                    System.Drawing.Image PreviousPreviewImage = PictureBox1.BackgroundImage;
                     PictureBox1.BackgroundImage = System.Drawing.Image.FromFile(MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName));
                     CurrentlyLoadedPreviewImage = MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName);
+                    PreviousPreviewImage?.Dispose();
                 }
                 catch (Exception ex)
                 {
@@ -177,8 +180,8 @@ namespace Image_Saver_Browser_Cache
 
                     if (bObjectMinResSTatus == true)
                     {
-                        // This preview is the same image that was checked, and it is not disposed
-                        // here. SaveFilee then replaces it with the saved copy.
+                        // This preview is the same image that was checked. SaveFilee disposes it
+                        // when it replaces it with the saved copy.
                         PictureBox1.BackgroundImage = tempstore;
                         SaveFilee(e.FullPath);
                         TotalSavedCount += 1;
@@ -191,6 +194,8 @@ namespace Image_Saver_Browser_Cache
                         {
                             Interaction.MsgBox("File will not be saved");
                         }
+                        // Not shown, so it is disposed here to release the cache file.
+                        tempstore.Dispose();
                     }
 
                     MyProject.Application.DoEvents();

@@ -91,6 +91,15 @@ namespace Image_Saver_Browser_Cache.Tests
                 File.WriteAllBytes(Path.Combine(watch, "later"), Png(200, 200, true));
                 Ui.Pump(() => false, 1000);
                 Assert.Single(Directory.GetFiles(save));
+
+                // logchange, the same check for one event: the image it checked and showed is
+                // disposed once the saved copy replaces it.
+                var shown = new System.Collections.Generic.List<Image>();
+                main.PictureBox1.BackgroundImageChanged += (s, e) => shown.Add(main.PictureBox1.BackgroundImage);
+                main.logchange(main.FileSystemWatcher1, new FileSystemEventArgs(WatcherChangeTypes.Changed, watch, "later"));
+                Assert.Equal(2, Directory.GetFiles(save).Length);
+                Assert.Equal(2, shown.Count);
+                Assert.Throws<ArgumentException>(() => shown[0].Width);
             });
         }
     
