@@ -38,8 +38,8 @@ namespace Image_Saver_Browser_Cache
 
         /// <summary>
         /// Copies a cache file into SavePatha under a name built from NamingMASK and the source
-        /// file name, then shows the copy as the preview. Any failure in naming or copying ends in
-        /// the message box. The return value is never assigned, so it is always false.
+        /// file name, then shows the copy as the preview. Returns true once the copy is made; any
+        /// failure in naming or copying ends in the message box and returns false.
         /// </summary>
         public bool SaveFilee(string InptImgStrng)
         {
@@ -51,6 +51,7 @@ namespace Image_Saver_Browser_Cache
                 // This CopyFile overload does not overwrite. If the mask produces a name that
                 // already exists in SavePatha, it throws and the outer catch reports it.
                 MyProject.Computer.FileSystem.CopyFile(InptImgStrng, MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName));
+                SaveFilee = true;
                 MyProject.Application.DoEvents();
                 // The Tag is set before the preview load, so Open Image and Open Folder still
                 // point at the saved copy even if the preview fails to load.
@@ -183,9 +184,11 @@ namespace Image_Saver_Browser_Cache
                         // This preview is the same image that was checked. SaveFilee disposes it
                         // when it replaces it with the saved copy.
                         PictureBox1.BackgroundImage = tempstore;
-                        SaveFilee(e.FullPath);
-                        TotalSavedCount += 1;
-                        ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
+                        if (SaveFilee(e.FullPath))
+                        {
+                            TotalSavedCount += 1;
+                            ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
+                        }
                     }
 
                     if (bObjectMinResSTatus == false)
@@ -259,11 +262,12 @@ namespace Image_Saver_Browser_Cache
 
                 if (bObjectMinResSTatus == true)
                 {
-                    // The count rises even when SaveFilee fails, because its error is caught
-                    // inside it.
-                    SaveFilee(e.FullPath);
-                    TotalSavedCount += 1;
-                    ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
+                    // The count rises only when SaveFilee made the copy.
+                    if (SaveFilee(e.FullPath))
+                    {
+                        TotalSavedCount += 1;
+                        ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
+                    }
                 }
 
                 MyProject.Application.DoEvents();
