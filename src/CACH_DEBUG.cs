@@ -88,7 +88,7 @@ namespace Image_Saver_Browser_Cache
             My.MyProject.Forms.MAIN.FirefoxToolStripMenuItem_Click(sender, e);
             // MAIN enables Start when both folders exist, and PATHS shows the new watch location.
             My.MyProject.Forms.MAIN.RestateFormVariables();
-            My.MyProject.Forms.PATHS.TextBox1.Text = My.MyProject.Forms.MAIN.AppendRoot;
+            My.MyProject.Forms.PATHS.TextBox1.Text = My.MyProject.Forms.MAIN.WatchPath;
             Close();
         }
     }

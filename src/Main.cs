@@ -25,44 +25,44 @@ namespace Image_Saver_Browser_Cache
         /// </summary>
         public void RestateFormVariables()
         {
-            AppendRoot = MySettingsProperty.Settings.app_data_folder;
-            SavePatha = MySettingsProperty.Settings.app_save_path;
-            NamingMASK = MySettingsProperty.Settings.naming_mask;
+            WatchPath = MySettingsProperty.Settings.app_data_folder;
+            SavePath = MySettingsProperty.Settings.app_save_path;
+            NamingMask = MySettingsProperty.Settings.naming_mask;
             MinSize = new System.Drawing.Size(MySettingsProperty.Settings.min_width, MySettingsProperty.Settings.min_height);
             IgnoreSmallerThan50K = MySettingsProperty.Settings.ignore_smaller_than_50;
-            if (MyProject.Computer.FileSystem.DirectoryExists(AppendRoot) & MyProject.Computer.FileSystem.DirectoryExists(SavePatha))
+            if (MyProject.Computer.FileSystem.DirectoryExists(WatchPath) & MyProject.Computer.FileSystem.DirectoryExists(SavePath))
             {
                 ToolStripButton1.Enabled = true;
             }
         }
 
         /// <summary>
-        /// Copies a cache file into SavePatha under a name built from NamingMASK and the source
+        /// Copies a cache file into SavePath under a name built from NamingMask and the source
         /// file name, then shows the copy as the preview. Returns true once the copy is made; any
         /// failure in naming or copying ends in the message box and returns false.
         /// </summary>
-        public bool SaveFilee(string InptImgStrng)
+        public bool SaveFile(string InputImagePath)
         {
-            bool SaveFilee = default;
+            bool Saved = false;
             try
             {
                 string ImgName = "";
-                ImgName = dynamic_naming.ReturnNameUnmasked(NamingMASK, MyProject.Computer.FileSystem.GetName(InptImgStrng));
+                ImgName = dynamic_naming.ReturnNameUnmasked(NamingMask, MyProject.Computer.FileSystem.GetName(InputImagePath));
                 // This CopyFile overload does not overwrite. If the mask produces a name that
-                // already exists in SavePatha, it throws and the outer catch reports it.
-                MyProject.Computer.FileSystem.CopyFile(InptImgStrng, MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName));
-                SaveFilee = true;
+                // already exists in SavePath, it throws and the outer catch reports it.
+                MyProject.Computer.FileSystem.CopyFile(InputImagePath, MyProject.Computer.FileSystem.CombinePath(SavePath, ImgName));
+                Saved = true;
                 MyProject.Application.DoEvents();
                 // The Tag is set before the preview load, so Open Image and Open Folder still
                 // point at the saved copy even if the preview fails to load.
-                PictureBox1.Tag = MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName);
+                PictureBox1.Tag = MyProject.Computer.FileSystem.CombinePath(SavePath, ImgName);
                 try
                 {
                     // Image.FromFile keeps the saved copy open for as long as this image is shown;
                     // the image it replaces is disposed, which releases its file.
                     System.Drawing.Image PreviousPreviewImage = PictureBox1.BackgroundImage;
-                    PictureBox1.BackgroundImage = System.Drawing.Image.FromFile(MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName));
-                    CurrentlyLoadedPreviewImage = MyProject.Computer.FileSystem.CombinePath(SavePatha, ImgName);
+                    PictureBox1.BackgroundImage = System.Drawing.Image.FromFile(MyProject.Computer.FileSystem.CombinePath(SavePath, ImgName));
+                    CurrentlyLoadedPreviewImage = MyProject.Computer.FileSystem.CombinePath(SavePath, ImgName);
                     PreviousPreviewImage?.Dispose();
                 }
                 catch (Exception ex)
@@ -77,7 +77,7 @@ namespace Image_Saver_Browser_Cache
                 Interaction.MsgBox("There has been an error saving a file. sorry. please restart this app...");
             }
 
-            return SaveFilee;
+            return Saved;
         }
 
         public int MinimumKBInSize;
@@ -105,9 +105,9 @@ namespace Image_Saver_Browser_Cache
 
         }
 
-        public string AppendRoot;
+        public string WatchPath;
 
-        public string SavePatha;
+        public string SavePath;
 
         private void ToolStripButton1_Click(object sender, EventArgs e)
         {
@@ -115,7 +115,7 @@ namespace Image_Saver_Browser_Cache
             // exactly "Start" or "Stop".
             if (Operators.CompareString(ToolStripButton1.Text, "Start", false) == 0)
             {
-                string app_data_path = AppendRoot;
+                string app_data_path = WatchPath;
                 // If the folder is missing, nothing happens and the button stays on Start.
                 if (MyProject.Computer.FileSystem.DirectoryExists(app_data_path))
                 {
@@ -143,7 +143,7 @@ namespace Image_Saver_Browser_Cache
             MyProject.Forms.SETTINGS.ShowDialog();
         }
 
-        public string NamingMASK;
+        public string NamingMask;
 
         public void logchange(object source, System.IO.FileSystemEventArgs e)
         {
@@ -157,48 +157,48 @@ namespace Image_Saver_Browser_Cache
             {
                 try
                 {
-                    System.Drawing.Image tempstore;
-                    bool bObjectMinResSTatus = true;
-                    tempstore = System.Drawing.Image.FromFile(e.FullPath, false);
+                    System.Drawing.Image DecodedImage;
+                    bool MeetsMinimumSize = true;
+                    DecodedImage = System.Drawing.Image.FromFile(e.FullPath, false);
                     MyProject.Application.DoEvents();
-                    if (tempstore.Width < MinSize.Width)
+                    if (DecodedImage.Width < MinSize.Width)
                     {
-                        bObjectMinResSTatus = false;
+                        MeetsMinimumSize = false;
                     }
 
-                    if (tempstore.Height < MinSize.Height)
+                    if (DecodedImage.Height < MinSize.Height)
                     {
-                        bObjectMinResSTatus = false;
+                        MeetsMinimumSize = false;
                     }
 
                     if (IgnoreSmallerThan50K)
                     {
                         if (MyProject.Computer.FileSystem.GetFileInfo(e.FullPath).Length / 1024d < 51d)
                         {
-                            bObjectMinResSTatus = false;
+                            MeetsMinimumSize = false;
                         }
                     }
 
-                    if (bObjectMinResSTatus == true)
+                    if (MeetsMinimumSize == true)
                     {
-                        // This preview is the same image that was checked. SaveFilee disposes it
+                        // This preview is the same image that was checked. SaveFile disposes it
                         // when it replaces it with the saved copy.
-                        PictureBox1.BackgroundImage = tempstore;
-                        if (SaveFilee(e.FullPath))
+                        PictureBox1.BackgroundImage = DecodedImage;
+                        if (SaveFile(e.FullPath))
                         {
                             TotalSavedCount += 1;
                             ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
                         }
                     }
 
-                    if (bObjectMinResSTatus == false)
+                    if (MeetsMinimumSize == false)
                     {
                         if (MySettingsProperty.Settings.debug_mode)
                         {
                             Interaction.MsgBox("File will not be saved");
                         }
                         // Not shown, so it is disposed here to release the cache file.
-                        tempstore.Dispose();
+                        DecodedImage.Dispose();
                     }
 
                     MyProject.Application.DoEvents();
@@ -223,22 +223,22 @@ namespace Image_Saver_Browser_Cache
 
             try
             {
-                System.Drawing.Image tempstore;
-                bool bObjectMinResSTatus = true;
+                System.Drawing.Image DecodedImage;
+                bool MeetsMinimumSize = true;
                 // This decode checks the dimensions before anything is copied. It is disposed at
                 // the end so the lock on the cache file is released.
-                tempstore = System.Drawing.Image.FromFile(e.FullPath, false);
+                DecodedImage = System.Drawing.Image.FromFile(e.FullPath, false);
                 MyProject.Application.DoEvents();
 
                 // MIN WIDTH & HEIGHT CHECK 
-                if (tempstore.Width < MinSize.Width)
+                if (DecodedImage.Width < MinSize.Width)
                 {
-                    bObjectMinResSTatus = false;
+                    MeetsMinimumSize = false;
                 }
 
-                if (tempstore.Height < MinSize.Height)
+                if (DecodedImage.Height < MinSize.Height)
                 {
-                    bObjectMinResSTatus = false;
+                    MeetsMinimumSize = false;
                 }
 
                 if (IgnoreSmallerThan50K)
@@ -248,11 +248,11 @@ namespace Image_Saver_Browser_Cache
                     // 52,224 bytes is exactly 51 and is kept.
                     if (MyProject.Computer.FileSystem.GetFileInfo(e.FullPath).Length / 1024d < 51d)
                     {
-                        bObjectMinResSTatus = false;
+                        MeetsMinimumSize = false;
                     }
                 }
 
-                if (bObjectMinResSTatus == false)
+                if (MeetsMinimumSize == false)
                 {
                     if (MySettingsProperty.Settings.debug_mode)
                     {
@@ -260,10 +260,10 @@ namespace Image_Saver_Browser_Cache
                     }
                 }
 
-                if (bObjectMinResSTatus == true)
+                if (MeetsMinimumSize == true)
                 {
-                    // The count rises only when SaveFilee made the copy.
-                    if (SaveFilee(e.FullPath))
+                    // The count rises only when SaveFile made the copy.
+                    if (SaveFile(e.FullPath))
                     {
                         TotalSavedCount += 1;
                         ToolStripStatusLabel1.Text = Conversions.ToString(TotalSavedCount) + " images saved...";
@@ -271,9 +271,9 @@ namespace Image_Saver_Browser_Cache
                 }
 
                 MyProject.Application.DoEvents();
-                // Disposed after SaveFilee so that the copy reads a file this decode has finished
+                // Disposed after SaveFile so that the copy reads a file this decode has finished
                 // with.
-                tempstore.Dispose();
+                DecodedImage.Dispose();
                 MyProject.Application.DoEvents();
             }
             catch (Exception ex)
@@ -319,8 +319,8 @@ namespace Image_Saver_Browser_Cache
         internal void FirefoxToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The cache root is stored in settings so it is kept for the next run.
-            AppendRoot = Find_Cache_Functions.Firefox_Find_Cache();
-            MySettingsProperty.Settings.app_data_folder = AppendRoot;
+            WatchPath = Find_Cache_Functions.Firefox_Find_Cache();
+            MySettingsProperty.Settings.app_data_folder = WatchPath;
             MySettingsProperty.Settings.Save();
             MyProject.Application.DoEvents();
         }

@@ -75,7 +75,7 @@ namespace Image_Saver_Browser_Cache.Tests
                     finder.Show();
                     Assert.Equal(profiles, finder.TextBox1.Text);
                     finder.Button1.PerformClick();
-                    Assert.Equal(profiles, main.AppendRoot);
+                    Assert.Equal(profiles, main.WatchPath);
                     Assert.Equal(profiles, MySettings.Default.app_data_folder);
                     Assert.Equal(profiles, MyProject.Forms.PATHS.TextBox1.Text);
                     Assert.True(main.ToolStripButton1.Enabled);
@@ -98,7 +98,7 @@ namespace Image_Saver_Browser_Cache.Tests
                 finder.Show();
                 Assert.False(finder.Button1.Enabled);
                 finder.Close();
-                Assert.Equal("/watched", main.AppendRoot);
+                Assert.Equal("/watched", main.WatchPath);
             });
         }
     }

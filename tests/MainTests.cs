@@ -50,12 +50,12 @@ namespace Image_Saver_Browser_Cache.Tests
             {
                 string watch = Ui.NewFolder("cache");
                 MAIN main = OpenMain(watch, Path.Combine(watch, "..", "missing"));
-                Assert.Equal(watch, main.AppendRoot);
+                Assert.Equal(watch, main.WatchPath);
                 Assert.False(main.ToolStripButton1.Enabled);
 
                 string save = Ui.NewFolder("saved");
                 main = OpenMain(watch, save);
-                Assert.Equal(save, main.SavePatha);
+                Assert.Equal(save, main.SavePath);
                 Assert.Equal(new Size(100, 100), main.MinSize);
                 Assert.True(main.ToolStripButton1.Enabled);
             });
@@ -116,13 +116,13 @@ namespace Image_Saver_Browser_Cache.Tests
                 var rightClick = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
 
                 File.WriteAllText(Path.Combine(cache, "text"), "not an image");
-                main.SaveFilee(Path.Combine(cache, "text"));
+                main.SaveFile(Path.Combine(cache, "text"));
                 Assert.Equal(Path.Combine(save, "text.copy"), main.PictureBox1.Tag);
                 RightClick(main, rightClick);
                 Assert.False(main.ContextMenuStrip1.Visible);
 
                 File.WriteAllBytes(Path.Combine(cache, "image"), Png(120, 120, false));
-                main.SaveFilee(Path.Combine(cache, "image"));
+                main.SaveFile(Path.Combine(cache, "image"));
                 Assert.Equal(Path.Combine(save, "image.copy"), main.PictureBox1.Tag);
                 RightClick(main, rightClick);
                 Assert.True(main.ContextMenuStrip1.Visible);

@@ -26,7 +26,7 @@ namespace Image_Saver_Browser_Cache.Tests
                 settings.Button1.PerformClick();
                 Assert.True(settings.IsDisposed);
                 Assert.Equal(new Size(300, 400), main.MinSize);
-                Assert.Equal("<name>.jpg", main.NamingMASK);
+                Assert.Equal("<name>.jpg", main.NamingMask);
                 Assert.False(main.IgnoreSmallerThan50K);
             });
         }
