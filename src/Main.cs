@@ -46,8 +46,7 @@ namespace Image_Saver_Browser_Cache
             bool Saved = false;
             try
             {
-                string ImgName = "";
-                ImgName = dynamic_naming.ReturnNameUnmasked(NamingMask, MyProject.Computer.FileSystem.GetName(InputImagePath));
+                string ImgName = dynamic_naming.ReturnNameUnmasked(NamingMask, MyProject.Computer.FileSystem.GetName(InputImagePath));
                 // This CopyFile overload does not overwrite. If the mask produces a name that
                 // already exists in SavePath, it throws and the outer catch reports it.
                 MyProject.Computer.FileSystem.CopyFile(InputImagePath, MyProject.Computer.FileSystem.CombinePath(SavePath, ImgName));
@@ -115,11 +114,10 @@ namespace Image_Saver_Browser_Cache
             // exactly "Start" or "Stop".
             if (Operators.CompareString(ToolStripButton1.Text, "Start", false) == 0)
             {
-                string app_data_path = WatchPath;
                 // If the folder is missing, nothing happens and the button stays on Start.
-                if (MyProject.Computer.FileSystem.DirectoryExists(app_data_path))
+                if (MyProject.Computer.FileSystem.DirectoryExists(WatchPath))
                 {
-                    FileSystemWatcher1.Path = app_data_path;
+                    FileSystemWatcher1.Path = WatchPath;
                     FileSystemWatcher1.IncludeSubdirectories = true;
                     FileSystemWatcher1.EnableRaisingEvents = true;
                     ToolStripButton1.Text = "Stop";
@@ -157,9 +155,8 @@ namespace Image_Saver_Browser_Cache
             {
                 try
                 {
-                    System.Drawing.Image DecodedImage;
                     bool MeetsMinimumSize = true;
-                    DecodedImage = System.Drawing.Image.FromFile(e.FullPath, false);
+                    System.Drawing.Image DecodedImage = System.Drawing.Image.FromFile(e.FullPath, false);
                     MyProject.Application.DoEvents();
                     if (DecodedImage.Width < MinSize.Width)
                     {
@@ -179,7 +176,7 @@ namespace Image_Saver_Browser_Cache
                         }
                     }
 
-                    if (MeetsMinimumSize == true)
+                    if (MeetsMinimumSize)
                     {
                         // This preview is the same image that was checked. SaveFile disposes it
                         // when it replaces it with the saved copy.
@@ -191,7 +188,7 @@ namespace Image_Saver_Browser_Cache
                         }
                     }
 
-                    if (MeetsMinimumSize == false)
+                    if (!MeetsMinimumSize)
                     {
                         if (MySettingsProperty.Settings.debug_mode)
                         {
@@ -223,11 +220,10 @@ namespace Image_Saver_Browser_Cache
 
             try
             {
-                System.Drawing.Image DecodedImage;
                 bool MeetsMinimumSize = true;
                 // This decode checks the dimensions before anything is copied. It is disposed at
                 // the end so the lock on the cache file is released.
-                DecodedImage = System.Drawing.Image.FromFile(e.FullPath, false);
+                System.Drawing.Image DecodedImage = System.Drawing.Image.FromFile(e.FullPath, false);
                 MyProject.Application.DoEvents();
 
                 // MIN WIDTH & HEIGHT CHECK 
@@ -252,7 +248,7 @@ namespace Image_Saver_Browser_Cache
                     }
                 }
 
-                if (MeetsMinimumSize == false)
+                if (!MeetsMinimumSize)
                 {
                     if (MySettingsProperty.Settings.debug_mode)
                     {
@@ -260,7 +256,7 @@ namespace Image_Saver_Browser_Cache
                     }
                 }
 
-                if (MeetsMinimumSize == true)
+                if (MeetsMinimumSize)
                 {
                     // The count rises only when SaveFile made the copy.
                     if (SaveFile(e.FullPath))
