@@ -15,7 +15,7 @@ namespace Image_Saver_Browser_Cache
 	{
 		public SETTINGS()
 		{
-			this.Load += new EventHandler(this.FILTER_Load);
+			this.Load += new EventHandler(this.SETTINGS_Load);
 			this.TBCLXN = 0;
 			this.InitializeComponent();
 		}
@@ -116,8 +116,7 @@ namespace Image_Saver_Browser_Cache
 			this.Label5.Size = new Size(191, 13);
 			this.Label5.TabIndex = 1;
 			this.Label5.Text = "Determine how the images are saved...";
-			TextBox textBox = this.TextBox1;
-			textBox.AutoCompleteCustomSource.AddRange(new string[]
+			this.TextBox1.AutoCompleteCustomSource.AddRange(new string[]
 			{
 				"<tick>",
 				"<name>",
@@ -228,8 +227,7 @@ namespace Image_Saver_Browser_Cache
 			this.LinkLabel1.TabIndex = 9;
 			this.LinkLabel1.TabStop = true;
 			this.LinkLabel1.Text = "About";
-			ToolStripItemCollection toolStripItemCollection = this.ContextMenuStrip1.Items;
-			ToolStripItem[] toolStripItems = new ToolStripItem[]
+			this.ContextMenuStrip1.Items.AddRange(new ToolStripItem[]
 			{
 				this.TickToolStripMenuItem,
 				this.NameToolStripMenuItem,
@@ -239,8 +237,7 @@ namespace Image_Saver_Browser_Cache
 				this.ToolStripMenuItem3,
 				this.ToolStripSeparator1,
 				this.RestoreDefaultToolStripMenuItem
-			};
-			toolStripItemCollection.AddRange(toolStripItems);
+			});
 			this.ContextMenuStrip1.Name = "ContextMenuStrip1";
 			this.ContextMenuStrip1.Size = new Size(155, 164);
 			this.TickToolStripMenuItem.Name = "TickToolStripMenuItem";
@@ -800,7 +797,7 @@ namespace Image_Saver_Browser_Cache
 			}
 		}
 
-		private void FILTER_Load(object sender, EventArgs e)
+		private void SETTINGS_Load(object sender, EventArgs e)
 		{
 			this.Icon = MyProject.Forms.MAIN.Icon;
 			this.Label2.Text = Conversions.ToString(MySettingsProperty.Settings.min_width);
@@ -848,24 +845,21 @@ namespace Image_Saver_Browser_Cache
 			this.ContextMenuStrip1.Show(this.Button2, new Point(0, 0));
 		}
 
-		public bool UpdateEXAMPLE()
+		public bool UpdateExample()
 		{
-			bool result = false;
 			try
 			{
 				this.Label6.Text = "Example:" + dynamic_naming.ReturnNameUnmasked(this.TextBox1.Text, "Picture");
 			}
 			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex);
-				ProjectData.ClearProjectError();
 			}
-			return result;
+			return false;
 		}
 
 		private void TextBox1_TextChanged(object sender, EventArgs e)
 		{
-			this.UpdateEXAMPLE();
+			this.UpdateExample();
 		}
 
 		private void ContextMenuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
