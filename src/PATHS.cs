@@ -172,7 +172,7 @@ namespace Image_Saver_Browser_Cache
 
         private void LinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Image_Saver_Browser_Cache.My.MyProject.Forms.CACH_DEBUG.Show();
+            My.MyProject.Forms.CACH_DEBUG.Show();
         }
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -182,7 +182,7 @@ namespace Image_Saver_Browser_Cache
             if (app_data_folder.ShowDialog() == DialogResult.OK)
             { // define a global variable available to all forms that is used to specify the location of the cache.
               // exists in the PATHS form and the MAIN form.
-              Image_Saver_Browser_Cache.My.MyProject.Forms.MAIN.WatchPath = app_data_folder.SelectedPath;
+              My.MyProject.Forms.MAIN.WatchPath = app_data_folder.SelectedPath;
                 // change the text.
                 TextBox1.Text = app_data_folder.SelectedPath;
                 // it has to also come from a setting, so that the user doesnt have to specify it each websession.
@@ -191,7 +191,7 @@ namespace Image_Saver_Browser_Cache
                 // means it stays set after the application closes. will reload on startup..
                 My.MySettingsProperty.Settings.Save();
                 // if the cache path and the save path both exist
-                if (My.MyProject.Computer.FileSystem.DirectoryExists(Image_Saver_Browser_Cache.My.MyProject.Forms.MAIN.WatchPath) & My.MyProject.Computer.FileSystem.DirectoryExists(Image_Saver_Browser_Cache.My.MyProject.Forms.MAIN.SavePath))
+                if (My.MyProject.Computer.FileSystem.DirectoryExists(My.MyProject.Forms.MAIN.WatchPath) & My.MyProject.Computer.FileSystem.DirectoryExists(My.MyProject.Forms.MAIN.SavePath))
                 {
                     // the start button should be enabled and circumvents setting up an entire event handler that just checks for this condition.
                     My.MyProject.Forms.MAIN.ToolStripButton1.Enabled = true;
@@ -216,7 +216,7 @@ namespace Image_Saver_Browser_Cache
                 // means it stays set after the application closes. will reload on startup..
                 My.MySettingsProperty.Settings.Save();
                 // if the cache path and the save path both exist
-                if (My.MyProject.Computer.FileSystem.DirectoryExists(Image_Saver_Browser_Cache.My.MyProject.Forms.MAIN.WatchPath) & My.MyProject.Computer.FileSystem.DirectoryExists(Image_Saver_Browser_Cache.My.MyProject.Forms.MAIN.SavePath))
+                if (My.MyProject.Computer.FileSystem.DirectoryExists(My.MyProject.Forms.MAIN.WatchPath) & My.MyProject.Computer.FileSystem.DirectoryExists(My.MyProject.Forms.MAIN.SavePath))
                 {
                     // the start button should be enabled and circumvents setting up an entire event handler that just checks for this condition.
                     My.MyProject.Forms.MAIN.ToolStripButton1.Enabled = true;
